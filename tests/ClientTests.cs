@@ -24,8 +24,8 @@ namespace ServiceBusinessLayer.Tests {
             return orders.getPassword(User, StandIn.Password, passKey).Split('|')[1];
         }
 
-        string[] Lumpsum(string transCode, string orderId, string scheme, string password, string passKey = PassKey) {
-            return orders.orderEntryParam(transCode, "REF1", orderId, User, Member, "C001", scheme, "P", "FRESH", "P", "5000", "", "N", "", "", "Y", "", "", "", "N", "N", "N", "", password, passKey, "", "", "").Split('|');
+        string Lumpsum(string transCode, string orderId, string scheme, string password, string passKey = PassKey) {
+            return orders.orderEntryParam(transCode, "REF1", orderId, User, Member, "C001", scheme, "P", "FRESH", "P", "5000", "", "N", "", "", "Y", "", "", "", "N", "N", "N", "", password, passKey, "", "", "");
         }
 
         // TransCode|reference number|order or registration number|user id|member id|client code|remark|flag
@@ -38,9 +38,10 @@ namespace ServiceBusinessLayer.Tests {
             return fields[2];
         }
 
-        static void AssertRefused(string[] answer) {
-            Assert.Equal("1", answer[7]);
-            Assert.Equal("0", answer[2]);
+        static void AssertRefused(string answer) {
+            string[] fields = answer.Split('|');
+            Assert.Equal("1", fields[7]);
+            Assert.Equal("0", fields[2]);
         }
 
         [Fact]
@@ -53,8 +54,8 @@ namespace ServiceBusinessLayer.Tests {
         [Fact]
         public void LumpsumPurchaseIsPlacedAndCancelled() {
             string password = Login();
-            string order = AssertDone(string.Join("|", Lumpsum("NEW", "", "SCHEME1", password)), "NEW");
-            Assert.Equal(order, AssertDone(string.Join("|", Lumpsum("CXL", order, "SCHEME1", password)), "CXL"));
+            string order = AssertDone(Lumpsum("NEW", "", "SCHEME1", password), "NEW");
+            Assert.Equal(order, AssertDone(Lumpsum("CXL", order, "SCHEME1", password), "CXL"));
             AssertRefused(Lumpsum("CXL", order, "SCHEME1", password));
         }
 

@@ -6,19 +6,19 @@ using System.Collections.Generic;
 namespace MFServices {
 
     public class Members {
-        public readonly string UserId, MemberId;
-        readonly string password;
+        public readonly string MemberId;
+        readonly string userId, password;
         // encrypted password -> { user id, PassKey, password }
         readonly Dictionary<string, string[]> issued = new Dictionary<string, string[]>();
 
         public Members(string userId, string memberId, string password) {
-            UserId = userId;
+            this.userId = userId;
             MemberId = memberId;
             this.password = password;
         }
 
         public string Issue(string userId, string password, string passKey) {
-            if (userId != UserId || password != this.password) {
+            if (userId != this.userId || password != this.password) {
                 return "101|invalid user id or password";
             }
             if (string.IsNullOrEmpty(passKey)) {
